@@ -14,7 +14,7 @@ namespace Solribex.Capacidade.Aplicacao.Estrutura.Mensagens {
                 Report.IfNot(value.IsAbstract && value.IsSealed);
                 // Only checks the name exists; the exact parameter types are resolved later by
                 // AdaptadorModeloVisualizacao.
-                Report.IfNot(value.GetMethod("CriarComando") != null);
+                Report.IfNot(Array.Exists(value.GetMethods(), m => m.Name == "CriarComando"));
 
                 adaptador = value;
             }

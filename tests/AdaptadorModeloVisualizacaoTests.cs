@@ -8,6 +8,9 @@ namespace Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.Testes {
     public sealed class ModeloTeste {
     }
 
+    public sealed class OutroModeloTeste {
+    }
+
     public sealed class ComandoTeste : Command {
         public ComandoTeste(ModeloTeste modelo, TipoComando tipo) {
             Modelo = modelo;
@@ -20,6 +23,8 @@ namespace Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.Testes {
     public static class AdaptadorModeloTeste {
         public static Command CriarComando(ModeloTeste modelo, TipoComando tipoComando) =>
             new ComandoTeste(modelo, tipoComando);
+        public static Command CriarComando(OutroModeloTeste modelo, TipoComando tipoComando) =>
+            new ComandoTeste(null, tipoComando);
     }
 
     public static class SemCriarComando {
@@ -38,6 +43,11 @@ namespace Solribex.Capacidade.Aplicacao.Estrutura.Mensagens.Testes {
 
             Assert.Same(modelo, comando.Modelo);
             Assert.Equal(TipoComando.Descadastrar, comando.Tipo);
+
+            // The adapter's other overload serves the other model type.
+            comando = Assert.IsType<ComandoTeste>(Atributo.CriarAdaptador(typeof(OutroModeloTeste))
+                .CriarComando(new OutroModeloTeste(), TipoComando.Salvar));
+            Assert.Equal(TipoComando.Salvar, comando.Tipo);
         }
 
         [Theory]
